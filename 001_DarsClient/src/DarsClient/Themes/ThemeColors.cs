@@ -1,0 +1,10 @@
+using System.Drawing;
+
+namespace ThemeModel
+{
+    public class ThemeColors : Themes.ThemeBase
+    {
+        private Color primaryColor;
+        private Color secondaryColor;
+    }
+}

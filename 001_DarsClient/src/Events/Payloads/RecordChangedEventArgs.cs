@@ -1,0 +1,7 @@
+namespace Events.Payloads
+{
+    public class RecordChangedEventArgs : System.EventArgs
+    {
+        private Notifications.Access access;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models.Coordinates
+{
+    public struct Coordinate
+    {
+        public uint Row;
+        public nint Address;
+    }
+}

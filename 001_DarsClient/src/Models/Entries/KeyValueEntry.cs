@@ -1,0 +1,8 @@
+namespace Models.Entries
+{
+    public class KeyValueEntry
+    {
+        private string key;
+        private object value;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Services.Hosts
+{
+    internal class ServiceHost : HostBase
+    {
+        public static ServiceSettings Configuration;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Views.ContextHolders
+{
+    public class ContextHolder
+    {
+        private Data.ByteBuffer buffer;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Frames
+{
+    public interface IFrame
+    {
+        byte Flags { get; set; }
+
+        byte Status { get; set; }
+
+        byte[] Payload { get; set; }
+    }
+}

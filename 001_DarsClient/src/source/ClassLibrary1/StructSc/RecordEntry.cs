@@ -1,0 +1,9 @@
+namespace Records
+{
+    public struct RecordEntry
+    {
+        public int Index;
+
+        public Models.Coordinates.Coordinate Link;
+    }
+}

@@ -1,0 +1,12 @@
+namespace Logging2
+{
+    using System.Collections.Concurrent;
+    using System.Runtime.Versioning;
+    using Microsoft.Extensions.Logging;
+    using Microsoft.Extensions.Logging.Abstractions;
+
+    public static class LoggingExtensions
+    {
+        private static ILogger logger;
+    }
+}
