@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DARS.DataServices;
-using DARS.DataServices.Entities;
 using DARS.Entities;
 
 namespace FilterControls

@@ -1,0 +1,6 @@
+namespace Viewers
+{
+    public class ResultViewer : System.Windows.Forms.UserControl
+    {
+    }
+}

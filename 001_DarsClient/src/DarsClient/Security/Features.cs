@@ -1,0 +1,6 @@
+namespace Options
+{
+    public enum Features
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Masks
+{
+    public enum MaskKind
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Pairs
+{
+    public struct NamedValue
+    {
+    }
+}

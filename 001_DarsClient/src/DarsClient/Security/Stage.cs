@@ -1,0 +1,6 @@
+namespace Phases
+{
+    public enum Stage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ViewFlags
+{
+    public enum ViewMode
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Themes
+{
+    public class ThemeBase
+    {
+    }
+}

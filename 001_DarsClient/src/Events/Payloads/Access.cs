@@ -1,0 +1,6 @@
+namespace Notifications
+{
+    public enum Access
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Invocation
+{
+    public class MethodBinding
+    {
+    }
+}

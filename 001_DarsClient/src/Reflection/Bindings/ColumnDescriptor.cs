@@ -1,0 +1,6 @@
+namespace Reflection.Bindings
+{
+    public class ColumnDescriptor
+    {
+    }
+}

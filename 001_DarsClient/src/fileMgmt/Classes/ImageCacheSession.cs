@@ -1,0 +1,6 @@
+namespace fileMgmt.Classes
+{
+    public class ImageCacheSession
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace TextCapture
+{
+    public partial class CaptureWriter
+    {
+        private interface ICharIndexer
+        {
+            char this[int index] { get; }
+        }
+    }
+}

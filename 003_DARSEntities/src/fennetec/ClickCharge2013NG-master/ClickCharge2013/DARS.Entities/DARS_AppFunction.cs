@@ -1,0 +1,6 @@
+namespace DARS.Entities
+{
+    public class DARS_AppFunction
+    {
+    }
+}
