@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +28,19 @@ namespace DarsTests
                 Application.Idle -= close;
             }
             Assert.IsType<Views.MainForms.MainForm>(shown);
+        }
+
+        [Fact]
+        public void EveryResourceImageAndIconIsThere()
+        {
+            var properties = typeof(Views.MainForms.MainForm).Assembly.GetType("DARS.Client.Properties.Resources")
+                .GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(property => property.PropertyType == typeof(Bitmap) || property.PropertyType == typeof(Icon)).ToList();
+            Assert.Equal(18, properties.Count);
+            foreach (PropertyInfo property in properties)
+            {
+                Assert.IsType(property.PropertyType, property.GetValue(null));
+            }
         }
 
         [Fact]
