@@ -1,4 +1,4 @@
-namespace fe6bb3972a421431a958b01e9ff6fb132
+namespace Devices
 {
     public enum AccessMode
     {

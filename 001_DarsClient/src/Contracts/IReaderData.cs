@@ -1,4 +1,4 @@
-namespace fea6450cea85940fcb53c793a78de8c21
+namespace Contracts
 {
     public interface IReaderData
     {

@@ -1,4 +1,4 @@
-namespace f17d7d38d1dfa45c4891c6a6ba77086ab
+namespace Views
 {
     public class DialogBase : System.Windows.Forms.Form
     {

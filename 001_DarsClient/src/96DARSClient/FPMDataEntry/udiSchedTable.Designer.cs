@@ -1,6 +1,6 @@
-namespace f92b948e504844359922d1a79e28f210e
+namespace LookupView
 {
-    public class LookupForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class LookupForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private GEst.UI.DbcTextBox tbFreq;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace AddressView
 {
-    public class AddressForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class AddressForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private Label label1;

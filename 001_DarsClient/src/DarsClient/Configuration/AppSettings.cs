@@ -1,9 +1,9 @@
 namespace AppConfig
 {
-    internal class AppSettings : f4671172b846d4576a66176500c0fd2d4.HostBase
+    internal class AppSettings : Services.Hosts.HostBase
     {
         public static bool IsVerbose;
         public static bool IsCacheEnabled;
-        public static f137a6eef93e4450a8543b84004c43ceb.ServiceSettings Current;
+        public static Services.Hosts.ServiceSettings Current;
     }
 }

@@ -1,6 +1,6 @@
 namespace Contracts
 {
-    public interface IWeighted : fea6450cea85940fcb53c793a78de8c21.IReaderData
+    public interface IWeighted : IReaderData
     {
         short Weight { get; set; }
     }

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace EditView
 {
-    public class EditForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class EditForm : Views.DialogBase
     {
         private bool loading;
         private System.ComponentModel.IContainer components;

@@ -7,7 +7,7 @@ namespace EntryStore
     public partial class EntryCollection : IEnumerable
     {
         private CertificateRecord certificate;
-        private Dictionary<string, f8ed11beb8f7749a6864de1d4a616d9bb.IDeviceLink> links;
+        private Dictionary<string, Devices.IDeviceLink> links;
         private string name;
         private uint count;
     }

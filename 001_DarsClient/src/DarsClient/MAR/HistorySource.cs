@@ -1,4 +1,4 @@
-namespace f4b1f2a4bb9964f6ab54e2ddc2582c94b
+namespace DataSources
 {
     public class HistorySource : System.ComponentModel.Component
     {

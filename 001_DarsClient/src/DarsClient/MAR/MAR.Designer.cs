@@ -1,6 +1,6 @@
-namespace f947ab5fffcf04f6f89d976a7fa3c451d
+namespace MarView
 {
-    public class EntryDetailForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class EntryDetailForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private GEst.UI.VCLibDateBox dtpFromDate;
@@ -17,7 +17,7 @@ namespace f947ab5fffcf04f6f89d976a7fa3c451d
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private GEst.UI.DbcTextBox dbcTextBox1;
-        private f91d087464d0348d48024bc2efc8ca89d.TemplateProtocolSelector templateProtocolSelector;
+        private Selectors.TemplateProtocolSelector templateProtocolSelector;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label7;
@@ -29,7 +29,7 @@ namespace f947ab5fffcf04f6f89d976a7fa3c451d
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private f4b1f2a4bb9964f6ab54e2ddc2582c94b.HistorySource historySource1;
+        private DataSources.HistorySource historySource1;
         private GEst.UI.DbcCheckBox tbCompleteByVisitEnd;
     }
 }

@@ -1,4 +1,4 @@
-namespace f91d087464d0348d48024bc2efc8ca89d
+namespace Selectors
 {
     public class TemplateProtocolSelector : System.Windows.Forms.UserControl
     {

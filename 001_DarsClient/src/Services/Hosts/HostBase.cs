@@ -1,4 +1,4 @@
-namespace f4671172b846d4576a66176500c0fd2d4
+namespace Services.Hosts
 {
     internal class HostBase
     {

@@ -1,4 +1,4 @@
-namespace f137a6eef93e4450a8543b84004c43ceb
+namespace Services.Hosts
 {
     internal class ServiceSettings
     {

@@ -1,6 +1,6 @@
 namespace Views.DetailForms
 {
-    public class DetailForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class DetailForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private GEst.UI.DbcTextBox textBox1;

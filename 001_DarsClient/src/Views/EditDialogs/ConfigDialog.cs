@@ -1,6 +1,6 @@
 namespace Views.EditDialogs
 {
-    public class ConfigDialog : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class ConfigDialog : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;

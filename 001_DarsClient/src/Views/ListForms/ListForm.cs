@@ -1,6 +1,6 @@
 namespace Views.ListForms
 {
-    public class ListForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class ListForm : Views.DialogBase
     {
         private bool loaded;
         private System.ComponentModel.IContainer components;

@@ -1,6 +1,6 @@
 namespace Views.MainForms
 {
-    public class MainForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class MainForm : Views.DialogBase
     {
         private bool initialized;
         private System.EventHandler changedHandler;

@@ -1,6 +1,6 @@
 namespace Views.ScreenForms
 {
-    public class SummaryForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class SummaryForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;

@@ -1,6 +1,6 @@
 namespace Views.SearchForms
 {
-    public class SearchForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class SearchForm : Views.DialogBase
     {
         private System.ComponentModel.IContainer components;
         private GEst.UI.DbcTextBox textBox1;

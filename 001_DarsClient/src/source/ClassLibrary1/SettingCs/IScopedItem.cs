@@ -1,4 +1,4 @@
-namespace fb6f1a2b7ea49473e8fdec31ec06de895
+namespace Items
 {
     internal interface IScopedItem
     {

@@ -5,7 +5,7 @@ using GEst.UI;
 
 namespace Editors
 {
-    public class TabbedEntryForm : f17d7d38d1dfa45c4891c6a6ba77086ab.DialogBase
+    public class TabbedEntryForm : Views.DialogBase
     {
         private IContainer components;
         private DbcTextBox entryTextBox;
