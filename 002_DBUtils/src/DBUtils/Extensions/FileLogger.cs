@@ -1,4 +1,4 @@
-namespace Logging2
+namespace Logging
 {
     using System.Collections.Concurrent;
     using System.Runtime.Versioning;
