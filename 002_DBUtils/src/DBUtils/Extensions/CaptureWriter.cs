@@ -1,75 +1,60 @@
 namespace TextCapture
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Text;
+    using System.Threading.Tasks;
 
-    public partial class CaptureWriter
+    public partial class CaptureWriter : System.IO.TextWriter
     {
-        static CaptureWriter()
-        {
-            unicodeEncoding = new UnicodeEncoding();
-        }
+        private static volatile UnicodeEncoding unicodeEncoding;
+        private readonly string commandPrefix;
+        private readonly CommandHandler commandHandler;
+        private readonly bool handleCommands;
+        public StringBuilder Buffer;
+        private int position;
+        private readonly StringBuilder lineBuffer;
+        public bool IsCapturing;
+        private static volatile Task pendingTask;
 
-        public CaptureWriter()
+        public override Encoding Encoding
         {
-            this.Buffer = new StringBuilder();
-        }
-
-        public CaptureWriter(string commandPrefix, CommandHandler commandHandler)
-            : this()
-        {
-            this.commandPrefix = commandPrefix;
-            this.commandHandler = commandHandler;
-            this.handleCommands = true;
-            this.lineBuffer = new StringBuilder();
-        }
-
-        public override void Write(char value)
-        {
-            if (!this.handleCommands)
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
             {
-                this.Buffer.Append(value);
-                return;
-            }
-            this.lineBuffer.Append(value);
-            if (value != '\n')
-            {
-                return;
-            }
-            string line = this.lineBuffer.ToString();
-            this.lineBuffer.Clear();
-            if (line.StartsWith(this.commandPrefix, StringComparison.Ordinal))
-            {
-                this.commandHandler(line.Substring(this.commandPrefix.Length).TrimEnd('\r', '\n'));
-                return;
-            }
-            this.Buffer.Append(line);
-        }
-
-        public override void Write(char[] buffer, int index, int count)
-        {
-            this.Append(new CharBufferView { Chars = buffer }, index, count);
-        }
-
-        public override void Write(string value)
-        {
-            if (value != null)
-            {
-                this.Append(new StringView { Text = value }, 0, value.Length);
+                // returns the UnicodeEncoding instance
+                return unicodeEncoding;
             }
         }
 
-        private void Append<T>(T chars, int index, int count) where T : ICharIndexer
+        private struct CharBufferView : CaptureWriter.ICharIndexer
         {
-            for (int i = index; i < index + count; i++)
+            public char[] Chars;
+
+            public char this[int index]
             {
-                this.Write(chars[i]);
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    return this.Chars[index];
+                }
             }
         }
 
-        private interface ICharIndexer
+        private struct StringView : CaptureWriter.ICharIndexer
         {
-            char this[int index] { get; }
+            public string Text;
+
+            public char this[int index]
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    return this.Text[index];
+                }
+            }
         }
+
+        public delegate void CommandHandler(string command);
     }
 }
