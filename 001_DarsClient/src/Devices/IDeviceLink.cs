@@ -11,17 +11,3 @@ namespace Devices {
         uint GetDelayMs(bool flag);
     }
 }
-
-namespace Configuration {
-    public static class AppSettings {
-        private static string cachedValue;
-    }
-}
-
-namespace Security {
-    public class SecureConnectionBase {
-        protected Data.ByteBuffer Connection;
-        protected System.Security.Cryptography.X509Certificates.X509Certificate Certificate;
-        protected Data.ByteBuffer FallbackConnection;
-    }
-}

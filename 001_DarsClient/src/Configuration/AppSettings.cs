@@ -1,0 +1,5 @@
+namespace Configuration {
+    public static class AppSettings {
+        private static string cachedValue;
+    }
+}
