@@ -1,5 +1,3 @@
-using ConnectionSettings;
-
 namespace ConnectionSettings
 {
     public class ConnectionSettingsModel

@@ -1,6 +1,5 @@
 using NativeInterop;
 using ConnectionSettings;
-using ConnectionProviders;
 
 namespace ConnectionProviders
 {
